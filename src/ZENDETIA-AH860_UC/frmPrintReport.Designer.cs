@@ -51,6 +51,7 @@ internal sealed partial class PagePrinter
 					RectangleF rect = new RectangleF(x, (pos + 4), ((int)_columnWidth[i]), 24);
 					StringFormat format = new StringFormat();
 					DrawText(ref rect, (string)_headerSisplayName[i], _fontSanText, 11, 0, 0, 0, e);
+					x += (int)_columnWidth[i];
 				}
 				_vLineIndex = 1;
 			}

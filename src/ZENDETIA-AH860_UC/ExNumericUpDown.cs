@@ -1,0 +1,6 @@
+namespace JALBETIX.Windows.Forms
+{
+	public class ExNumericUpDown : System.Windows.Forms.NumericUpDown
+	{
+	}
+}
