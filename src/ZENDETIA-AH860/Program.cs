@@ -9,7 +9,7 @@ namespace JALBETIX.BFPAH367
         [STAThread]
         private static void Main()
         {
-            if (Settings.Default.DataPath != "")
+            if (Settings.Default.DataPath != "" && Directory.Exists(Settings.Default.DataPath))
             {
                 Directory.SetCurrentDirectory(Settings.Default.DataPath);
             }

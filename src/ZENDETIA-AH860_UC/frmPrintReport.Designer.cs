@@ -27,6 +27,9 @@ internal sealed partial class PagePrinter
 			UpperHeader(e);
 			DrawPage(e);
 			pos = 120;
+			e.HasMorePages = _hLineIndex < _writeCount;
+			_print = !e.HasMorePages;
+			_vLineIndex = 0;
 		}
 		else
 		{

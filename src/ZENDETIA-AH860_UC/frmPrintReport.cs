@@ -62,7 +62,11 @@ internal sealed partial class PagePrinter
 		_document.PrintController = preview;
 		_document.Print();
 		_document.PrintController = printController;
-		preview.GetPreviewPageInfo()[0].Image.Save(_reportName + "." + format.ToString().ToLower(), format);
+		PreviewPageInfo[] pages = preview.GetPreviewPageInfo();
+		for (int i = 0; i < pages.Length; i++)
+		{
+			pages[i].Image.Save(_reportName + (i == 0 ? "" : "_" + (i + 1)) + "." + format.ToString().ToLower(), format);
+		}
 	}
 
 	private void UpperHeader(PrintPageEventArgs e)

@@ -18,7 +18,7 @@ public sealed class ReportSettingsFormTests : IDisposable
 	public ReportSettingsFormTests()
 	{
 		Directory.CreateDirectory(_folder);
-		File.WriteAllLines(Path.Combine(_folder, "fruit.csv"), new[] { "Name,Price", "Apple,120", "Cherry,340" });
+		File.WriteAllLines(Path.Combine(_folder, "fruit.csv"), new[] { "Name,Price", "Apple,120", "Cherry,340" }.Concat(Enumerable.Range(1, 45).Select(i => "Fig" + i + "," + i)));
 		Directory.SetCurrentDirectory(_folder);
 		_form.Show();
 	}
@@ -55,7 +55,7 @@ public sealed class ReportSettingsFormTests : IDisposable
 		PickFile();
 		Find<Button>("btnPrint").PerformClick();
 		string text = "";
-		for (int i = 0; i < 120 && !text.Contains("340"); i++)
+		for (int i = 0; i < 120 && !text.Contains("Fig45"); i++)
 		{
 			Thread.Sleep(500);
 			FileInfo pdf = Directory.Exists(pdfFolder) ? new DirectoryInfo(pdfFolder).GetFiles("*.pdf").Where(f => f.LastWriteTime >= start).OrderBy(f => f.LastWriteTime).LastOrDefault() : null;
@@ -66,7 +66,7 @@ public sealed class ReportSettingsFormTests : IDisposable
 				pdftotext.WaitForExit();
 			}
 		}
-		foreach (string word in new[] { "fruit", "Name", "Price", "Apple", "120", "Cherry", "340" })
+		foreach (string word in new[] { "fruit", "Name", "Price", "Apple", "120", "Cherry", "340", "Fig45" })
 		{
 			Assert.Contains(word, text);
 		}
@@ -79,6 +79,7 @@ public sealed class ReportSettingsFormTests : IDisposable
 		Find<ComboBox>("cmbImageFormat").SelectedItem = ImageFormat.Png;
 		Find<Button>("btnPrint").PerformClick();
 		Assert.Contains("fruit", Find<ComboBox>("cmbReportName").Items.Cast<object>());
+		Assert.True(File.Exists("fruit_2.png"), "no second page");
 		using (Bitmap page = new Bitmap("fruit.png"))
 		{
 			for (int column = 0; column < 2; column++)
