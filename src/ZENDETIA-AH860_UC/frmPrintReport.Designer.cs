@@ -16,8 +16,8 @@ internal sealed partial class PagePrinter
 	private int _hLineIndex;
 	private string _reportName;
 	private ArrayList _columnWidth;
-	private ArrayList _aliasList;
-	private List<string> _headerSisplayName;
+	private ArrayList _rowList;
+	private List<string> _headerDisplayName;
 	private void _document_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 	{
 		int pos = _position;
@@ -53,7 +53,7 @@ internal sealed partial class PagePrinter
 				{
 					RectangleF rect = new RectangleF(x, (pos + 4), ((int)_columnWidth[i]), 24);
 					StringFormat format = new StringFormat();
-					DrawText(ref rect, (string)_headerSisplayName[i], _fontSanText, 11, 0, 0, 0, e);
+					DrawText(ref rect, (string)_headerDisplayName[i], _fontSanText, 11, 0, 0, 0, e);
 					x += (int)_columnWidth[i];
 				}
 				_vLineIndex = 1;

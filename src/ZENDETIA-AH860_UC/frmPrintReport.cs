@@ -13,7 +13,7 @@ internal sealed partial class PagePrinter
 								((byte)(128)));
 		this._document = new PrintDocument();
 
-		this._headerSisplayName = new List<string>();
+		this._headerDisplayName = new List<string>();
 
 		PrintInit();
 	}
@@ -22,29 +22,29 @@ internal sealed partial class PagePrinter
 	{
 		_format = new StringFormat(StringFormatFlags.NoClip);
 		_columnWidth = new ArrayList();
-		_aliasList = new ArrayList();
+		_rowList = new ArrayList();
 		_document.PrintPage += _document_PrintPage;
 	}
 
 	internal void LoadReport(string[] lines)
 	{
-		_headerSisplayName.Clear();
-		_headerSisplayName.AddRange(lines[0].Split(','));
-		_aliasList.Clear();
+		_headerDisplayName.Clear();
+		_headerDisplayName.AddRange(lines[0].Split(','));
+		_rowList.Clear();
 		for (int i = 1; i < lines.Length; i++)
 		{
-			_aliasList.Add(lines[i].Split(','));
+			_rowList.Add(lines[i].Split(','));
 		}
-		_writeCount = _aliasList.Count;
+		_writeCount = _rowList.Count;
 	}
 
 	internal void Print(string title, string printerName, int copies, int width, ImageFormat format)
 	{
 		_reportName = title;
 		_columnWidth.Clear();
-		for (int i = 0; i < _headerSisplayName.Count; i++)
+		for (int i = 0; i < _headerDisplayName.Count; i++)
 		{
-			_columnWidth.Add(width / _headerSisplayName.Count);
+			_columnWidth.Add(width / _headerDisplayName.Count);
 		}
 		_print = false;
 		_position = 0;
@@ -82,7 +82,7 @@ internal sealed partial class PagePrinter
 		for (; _hLineIndex < _writeCount && y + 23 <= e.MarginBounds.Bottom; _hLineIndex++, y += 23)
 		{
 			DrawHLined(ref x, y, e);
-			string[] row = (string[])_aliasList[_hLineIndex];
+			string[] row = (string[])_rowList[_hLineIndex];
 			float left = x;
 			for (int i = 0; i < row.Length; i++)
 			{
