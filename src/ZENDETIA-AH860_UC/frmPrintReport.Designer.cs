@@ -52,8 +52,7 @@ internal sealed partial class PagePrinter
 				for (int i = 0; i < _columnWidth.Count; i++)
 				{
 					RectangleF rect = new RectangleF(x, (pos + 4), ((int)_columnWidth[i]), 24);
-					StringFormat format = new StringFormat();
-					DrawText(ref rect, (string)_headerDisplayName[i], _fontSanText, 11, 0, 0, 0, e);
+					DrawText(ref rect, _headerDisplayName[i], _fontSanText, 11, 0, 0, 0, e);
 					x += (int)_columnWidth[i];
 				}
 				_vLineIndex = 1;
