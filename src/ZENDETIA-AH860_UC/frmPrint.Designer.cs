@@ -9,7 +9,7 @@ public sealed partial class ReportSettingsForm : Form
 	private string _eqpNo;
 	private System.Windows.Forms.Button btnPrint;
 	private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-	private System.Windows.Forms.Label lblEqpNo;
+	private System.Windows.Forms.Label lblPrinter;
 	private System.Windows.Forms.Label lblRptName;
 	private System.Windows.Forms.ComboBox cmbReportName;
 	private System.Windows.Forms.ComboBox cmbPrinter;
@@ -18,7 +18,7 @@ public sealed partial class ReportSettingsForm : Form
 	private System.Windows.Forms.Label lblImageFormat;
 	private System.Windows.Forms.ComboBox cmbType;
 	private System.Windows.Forms.ComboBox cmbPageSize;
-	private System.Windows.Forms.Label lblPageSize;
+	private System.Windows.Forms.Label lblType;
 	private JALBETIX.Windows.Forms.ExNumericUpDown nudWidth;
 	private System.Windows.Forms.Label lblX;
 	private System.Windows.Forms.Label lblQuantity;
@@ -64,7 +64,7 @@ public sealed partial class ReportSettingsForm : Form
 	}
 	private void InitializeComponent()
 	{
-		this.lblEqpNo = new System.Windows.Forms.Label();
+		this.lblPrinter = new System.Windows.Forms.Label();
 		this.lblRptName = new System.Windows.Forms.Label();
 		this.cmbReportName = new System.Windows.Forms.ComboBox();
 		this.btnPrint = new System.Windows.Forms.Button();
@@ -75,7 +75,7 @@ public sealed partial class ReportSettingsForm : Form
 		this.cmbImageFormat = new System.Windows.Forms.ComboBox();
 		this.lblImageFormat = new System.Windows.Forms.Label();
 		this.cmbType = new System.Windows.Forms.ComboBox();
-		this.lblPageSize = new System.Windows.Forms.Label();
+		this.lblType = new System.Windows.Forms.Label();
 		this.nudWidth = new JALBETIX.Windows.Forms.ExNumericUpDown();
 		this.lblX = new System.Windows.Forms.Label();
 		this.lblQuantity = new System.Windows.Forms.Label();
@@ -84,16 +84,16 @@ public sealed partial class ReportSettingsForm : Form
 		this.tableLayoutPanel1.SuspendLayout();
 		this.SuspendLayout();
 		// 
-		// lblEqpNo
+		// lblPrinter
 		// 
-		this.lblEqpNo.AutoSize = true;
-		this.lblEqpNo.Dock = System.Windows.Forms.DockStyle.Fill;
-		this.lblEqpNo.Location = new System.Drawing.Point(3, 0);
-		this.lblEqpNo.Name = "lblEqpNo";
-		this.lblEqpNo.Size = new System.Drawing.Size(46, 50);
-		this.lblEqpNo.TabIndex = 0;
-		this.lblEqpNo.Text = "Printer";
-		this.lblEqpNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+		this.lblPrinter.AutoSize = true;
+		this.lblPrinter.Dock = System.Windows.Forms.DockStyle.Fill;
+		this.lblPrinter.Location = new System.Drawing.Point(3, 0);
+		this.lblPrinter.Name = "lblPrinter";
+		this.lblPrinter.Size = new System.Drawing.Size(46, 50);
+		this.lblPrinter.TabIndex = 0;
+		this.lblPrinter.Text = "Printer";
+		this.lblPrinter.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 		// 
 		// lblRptName
 		// 
@@ -136,7 +136,7 @@ public sealed partial class ReportSettingsForm : Form
 		this.tableLayoutPanel1.ColumnCount = 2;
 		this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
 		this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-		this.tableLayoutPanel1.Controls.Add(this.lblEqpNo, 0, 0);
+		this.tableLayoutPanel1.Controls.Add(this.lblPrinter, 0, 0);
 		this.tableLayoutPanel1.Controls.Add(this.lblRptName, 0, 2);
 		this.tableLayoutPanel1.Controls.Add(this.btnPrint, 1, 5);
 		this.tableLayoutPanel1.Controls.Add(this.cmbReportName, 1, 2);
@@ -146,7 +146,7 @@ public sealed partial class ReportSettingsForm : Form
 		this.tableLayoutPanel1.Controls.Add(this.cmbImageFormat, 1, 4);
 		this.tableLayoutPanel1.Controls.Add(this.lblImageFormat, 0, 4);
 		this.tableLayoutPanel1.Controls.Add(this.cmbType, 1, 3);
-		this.tableLayoutPanel1.Controls.Add(this.lblPageSize, 0, 3);
+		this.tableLayoutPanel1.Controls.Add(this.lblType, 0, 3);
 		this.tableLayoutPanel1.Controls.Add(this.nudWidth, 1, 7);
 		this.tableLayoutPanel1.Controls.Add(this.lblX, 2, 7);
 		this.tableLayoutPanel1.Controls.Add(this.lblQuantity, 0, 6);
@@ -230,15 +230,15 @@ public sealed partial class ReportSettingsForm : Form
 		this.cmbType.Size = new System.Drawing.Size(468, 24);
 		this.cmbType.TabIndex = 6;
 		// 
-		// lblPageSize
+		// lblType
 		// 
-		this.lblPageSize.AutoSize = true;
-		this.lblPageSize.Location = new System.Drawing.Point(3, 150);
-		this.lblPageSize.Name = "lblPageSize";
-		this.lblPageSize.Size = new System.Drawing.Size(96, 30);
-		this.lblPageSize.TabIndex = 5;
-		this.lblPageSize.Text = "Type";
-		this.lblPageSize.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+		this.lblType.AutoSize = true;
+		this.lblType.Location = new System.Drawing.Point(3, 150);
+		this.lblType.Name = "lblType";
+		this.lblType.Size = new System.Drawing.Size(96, 30);
+		this.lblType.TabIndex = 5;
+		this.lblType.Text = "Type";
+		this.lblType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 		// 
 		// nudWidth
 		// 
