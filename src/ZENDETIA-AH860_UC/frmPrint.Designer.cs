@@ -187,7 +187,7 @@ public sealed partial class ReportSettingsForm : Form
 		this.cmbQuery.Size = new System.Drawing.Size(468, 24);
 		this.cmbQuery.TabIndex = 2;
 		this.cmbQuery.SelectedIndexChanged += new System.EventHandler(this.cmbQuery_SelectedIndexChanged);
-		this.cmbQuery.SelectionChangeCommitted += new System.EventHandler(this.btnQuery_Click);
+		this.cmbQuery.SelectionChangeCommitted += new System.EventHandler(this.cmbQuery_SelectionChangeCommitted);
 		// 
 		// lblTime
 		// 

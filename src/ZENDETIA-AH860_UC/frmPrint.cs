@@ -54,7 +54,7 @@ public sealed partial class ReportSettingsForm : Form
 		_pagePrinter.LoadReport(File.ReadAllLines((string)cmbQuery.SelectedItem));
 	}
 
-	private void btnQuery_Click(object sender, EventArgs e)
+	private void cmbQuery_SelectionChangeCommitted(object sender, EventArgs e)
 	{
 		cmbReportName.Text = Path.GetFileNameWithoutExtension((string)cmbQuery.SelectedItem);
 		cmbReportName_TextUpdate(sender, e);
